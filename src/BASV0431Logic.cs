@@ -84,7 +84,7 @@ public class BASV0431Logic : ViewListLogic
 	///
 	/// ??????
 	/// 
-	public void settingList()
+	public override void settingList()
 	{
 	BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
 	if (grid == null)
