@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +60,14 @@ namespace torrelio.Tests
                 form.get<BaseTextBox>("hin_cd").Value = "H1";
                 form.key(Keys.F1);
                 Assert.Equal(new[] { "3" }, form.grid().column("shiji_no"));
+
+                BaseTextBox denNo = form.get<BaseTextBox>("den_no");                // Enter searches at once
+                form.get<BaseTextBox>("nonyu_ymd_fr").Value = "";
+                form.get<BaseTextBox>("hin_cd").Value = "";
+                denNo.Value = "1";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(denNo, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(new[] { "1" }, form.grid().column("shiji_no"));
             }
         }
 
