@@ -258,12 +258,12 @@ public class BASV0431Logic : ViewListLogic
 	{
 	// ?????????????????????????????????????????
 	foreach (Hashtable item in getListFieldCheckedValues(
-		"grdList", new string[] { "shiji_no", "input_ymd", "uri_ymd" }))
+		"grdList", new string[] { "shiji_no", "den_no", "gyo_no", "input_ymd", "uri_ymd" }))
 	{
 	setSessionLocalString("shiji_no", item["shiji_no"].ToString());
 	setSessionLocalString("input_ymd", item["input_ymd"].ToString());
 	setSessionLocalString("uri_ymd", item["uri_ymd"].ToString());
-	updateScript("updateSelWork");
+	updateScript("updateSelWork", item);
 	}
 
 	// ?????

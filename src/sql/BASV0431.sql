@@ -50,7 +50,7 @@ VALUES (@session_id, @shiji_no::int, @den_no::int, @gyo_no::int, @input_ymd::dat
 
 -- #updateSelWork
 UPDATE w_sel SET input_ymd = @input_ymd::date, uri_ymd = @uri_ymd::date
- WHERE session_id = @session_id AND shiji_no = @shiji_no::int
+ WHERE session_id = @session_id AND shiji_no = @shiji_no::int AND den_no = @den_no::int AND gyo_no = @gyo_no::int
 
 -- #separateSeizou
 -- the instructions take the work rows' ship and sales dates
@@ -59,10 +59,11 @@ UPDATE t_shiji s SET input_ymd = w.input_ymd, uri_ymd = w.uri_ymd
  WHERE w.session_id = @session_id AND s.shiji_no = w.shiji_no AND s.den_no = w.den_no AND s.gyo_no = w.gyo_no
 
 -- #createUri
--- a sales row for each work row: the instruction's quantity on its sales date
+-- a sales row for each work row not sold yet: the instruction's quantity on its sales date
 INSERT INTO t_uri (uri_no, gyo_no, den_no, jucyu_gyo_no, shiji_no, uri_ymd, suryo, kingaku)
 SELECT nextval('uri_no_seq'), 1, w.den_no, w.gyo_no, w.shiji_no, w.uri_ymd, s.suryo, s.suryo * j.tanka
   FROM w_sel w
   JOIN t_shiji s ON s.shiji_no = w.shiji_no AND s.den_no = w.den_no AND s.gyo_no = w.gyo_no
   JOIN t_jucyu j ON j.den_no = w.den_no AND j.gyo_no = w.gyo_no
  WHERE w.session_id = @session_id
+   AND NOT EXISTS (SELECT 1 FROM t_uri u WHERE u.shiji_no = w.shiji_no AND u.den_no = w.den_no AND u.jucyu_gyo_no = w.gyo_no)

@@ -135,5 +135,29 @@ namespace torrelio.Tests
                 Assert.Empty(grid.Rows);                                       // sold: no 出荷残 left
             }
         }
+
+        [Fact]
+        public void F4SellsEachLineOfAKonsaiInstructionOnItsOwnDateAndNoInstructionTwice()
+        {
+            TestSupport.reset(Orders + @"
+                INSERT INTO t_jucyu (den_no, gyo_no, syori_ymd, tok_cd, hin_cd, suryo, tanka, kingaku)
+                VALUES (2, 2, CURRENT_DATE, 'T2', 'H2', 2, 50, 100);
+                INSERT INTO t_shiji (shiji_no, den_no, gyo_no, suryo) VALUES (3, 2, 2, 2);");
+            using (BASV0431 form = TestSupport.open<BASV0431>())
+            {
+                BaseGrid grid = form.grid();
+                form.get<RadioButton>("rdo_syukka_all").Checked = true;         // instruction 2 is sold
+                form.key(Keys.F7);
+                for (int row = 0; row < grid.Rows.Count; row++)
+                {
+                    grid.Rows[row].Cells["input_ymd"].Value = "2026/12/0" + (row + 1);
+                    grid.Rows[row].Cells["uri_ymd"].Value = "2026/12/0" + (row + 1);
+                }
+                form.click("btnF04");
+                Assert.Equal("1-1-1:2026-12-01 2-1-2:" + DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd")
+                    + " 3-2-1:2026-12-03 3-2-2:2026-12-04", TestSupport.scalar("SELECT string_agg(shiji_no || '-' || den_no"
+                    + " || '-' || jucyu_gyo_no || ':' || uri_ymd, ' ' ORDER BY shiji_no, den_no, jucyu_gyo_no) FROM t_uri"));
+            }
+        }
     }
 }
