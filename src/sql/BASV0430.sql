@@ -82,7 +82,7 @@ UNION ALL
 SELECT false, den_no, NULL, to_char(min(syori_ymd), 'YYYY/MM/DD'), min(tok_cd), min(tok_nm),
        NULL, NULL, sum(suryo), NULL, sum(kingaku), to_char(min(nonyu_ymd), 'YYYY/MM/DD'),
        to_char(min(syotei_ymd), 'YYYY/MM/DD'), sum(jucyu_zan), sum(shiji_zan), sum(syukka_zan), min(biko1)
-  FROM l WHERE @type_den = '1' GROUP BY den_no
+  FROM v_jucyu WHERE @type_den = '1' AND den_no IN (SELECT den_no FROM l) GROUP BY den_no
  ORDER BY den_no, gyo_no
 
 -- #nextShijiNo

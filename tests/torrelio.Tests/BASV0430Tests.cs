@@ -242,6 +242,10 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { "1", "3" }, form.grid().column("den_no"));
                 Assert.Equal(new[] { "", "" }, form.grid().column("gyo_no"));
                 Assert.Equal(new[] { "15.00", "2.00" }, form.grid().column("jucyu_zan"));
+
+                form.get<BaseTextBox>("hin_cd").Value = "H1";                    // a slip row is the whole slip,
+                form.key(Keys.F1);                                               // as its actions take it
+                Assert.Equal(new[] { "15.00" }, form.grid().column("suryo"));
             }
         }
 
