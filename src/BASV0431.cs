@@ -104,8 +104,7 @@ public partial class BASV0431 : ViewListForm
         {
             try
             {
-                BASV0431Logic logic = (BASV0431Logic)this.logic;
-                logic.createUri();
+                ((BASV0431Logic)this.logic).createUri();
             }
 
             catch (Exception ex)
@@ -122,8 +121,7 @@ public partial class BASV0431 : ViewListForm
         {
             try
             {
-                BASV0431Logic logic = (BASV0431Logic)this.logic;
-                logic.updateSyoriYMD();
+                ((BASV0431Logic)this.logic).updateSyoriYMD();
             }
             catch (Exception ex)
             {
@@ -139,8 +137,7 @@ public partial class BASV0431 : ViewListForm
         {
             try
             {
-                BASV0431Logic logic = (BASV0431Logic)this.logic;
-                logic.updateInputYMD();
+                ((BASV0431Logic)this.logic).updateInputYMD();
             }
             catch (Exception ex)
             {
@@ -159,7 +156,7 @@ public partial class BASV0431 : ViewListForm
             // string and the one in the clear-all handler too.
             try
             {
-                ((BaseSearchLogic)this.logic).checkedAll("grdList", true);
+                this.logic.checkedAll("grdList", true);
 
             }
 
@@ -179,7 +176,7 @@ public partial class BASV0431 : ViewListForm
         {
             try
             {
-                ((BaseSearchLogic)this.logic).checkedAll("grdList", false);
+                this.logic.checkedAll("grdList", false);
 
             }
 
