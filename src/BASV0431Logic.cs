@@ -106,7 +106,7 @@ public class BASV0431Logic : ViewListLogic
 	// ????
 	Color cantGotColor = GlobalInf.getSystemColor("cyan");
 	// ????
-	Color notMotoColor = GlobalInf.getSystemColor("gray");
+	Color noZanColor = GlobalInf.getSystemColor("gray");
 	// ????(?????????)
 	Color errColor = GlobalInf.getSystemColor("red");
 	// ????(???????)
@@ -129,23 +129,23 @@ public class BASV0431Logic : ViewListLogic
 		continue;
 		}
 
-		decimal notGet = 0;
+		decimal jucyuZan = 0;
 		// A blank or non-numeric remaining quantity parses as 0, so such rows are greyed out like
 		// fully shipped ones.
-		decimal.TryParse(grid.getCellString(row.Cells["jucyu_zan"].Value), out notGet);
+		decimal.TryParse(grid.getCellString(row.Cells["jucyu_zan"].Value), out jucyuZan);
 		// ?????
-		if (notGet <= 0)
+		if (jucyuZan <= 0)
 		{
 		foreach (string column in columnNames)
 		{
-			grid.setBackColor(row, column, notMotoColor);
+			grid.setBackColor(row, column, noZanColor);
 		}
 		}
 		else
 		{
-		string madeDateString = grid.readCellString(row.Index, "nonyu_ymd");
+		string nonyuDateString = grid.readCellString(row.Index, "nonyu_ymd");
 		// ?????????
-		if (madeDateString.CompareTo(todayString) < 0)
+		if (nonyuDateString.CompareTo(todayString) < 0)
 		{
 			grid.setBackColor(row, "nonyu_ymd", errColor);
 		}
@@ -153,7 +153,7 @@ public class BASV0431Logic : ViewListLogic
 		{
 			// ?????????
 			if (!string.IsNullOrEmpty(lastGetDateString)
-			&& madeDateString.CompareTo(lastGetDateString) <= 0)
+			&& nonyuDateString.CompareTo(lastGetDateString) <= 0)
 			{
 			grid.setBackColor(row, "nonyu_ymd", warningColor);
 			}
